@@ -1,0 +1,11 @@
+namespace Sysato.Module.Sys;
+
+using System.Collections.Generic;
+
+/// <summary>
+/// Carries a batch of ids in one request body.
+/// </summary>
+public class Int64IdsInput
+{
+    public System.Collections.Generic.List<long> Ids { get; set; }
+}
