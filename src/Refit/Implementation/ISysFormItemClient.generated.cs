@@ -10,7 +10,7 @@ namespace Refit.Implementation
 	using global::System.Runtime.CompilerServices;
 	using global::Sysato.Module.Sys.ClientRefitInternalGenerated;
 
-	static partial class Generated
+	static partial class GeneratedSysato_Module_Sys_Client
 	{
 	[ExcludeFromCodeCoverage]
 	[DebuggerNonUserCode]

@@ -111,6 +111,16 @@ public class ProvinceSelectListInput
     public int? Status { get; set; }
 }
 
+public class RouteEntry
+{
+    public string? Name { get; set; }
+    public string? Path { get; set; }
+    public string? Title { get; set; }
+    public string? Icon { get; set; }
+    public bool IsHidden { get; set; }
+    public List<RouteEntry>? Children { get; set; }
+}
+
 /// <summary>
 /// Status is a list, so several statuses can be matched at once; a null list sets no status filter.
 /// </summary>
@@ -174,6 +184,13 @@ public class SysAction
     public string? Icon { get; set; }
 }
 
+public class SysArea
+{
+    public long Id { get; set; }
+    public string? Name { get; set; }
+    public long CityId { get; set; }
+}
+
 public class SysBannerDto
 {
     public string? Label { get; set; }
@@ -208,6 +225,30 @@ public class SysBannerSelectListInput
 {
 }
 
+public class SysCity
+{
+    public long Id { get; set; }
+    public string? Name { get; set; }
+    public long ProvinceId { get; set; }
+}
+
+public class SysCityDto
+{
+    public long Id { get; set; }
+    public string? Code { get; set; }
+    public string? Name { get; set; }
+    public long ProvinceId { get; set; }
+    public int Status { get; set; }
+}
+
+public class SysCityForm
+{
+    public string? Code { get; set; }
+    public string? Name { get; set; }
+    public long ProvinceId { get; set; }
+    public int Status { get; set; }
+}
+
 public class SysDictItemForm
 {
     public string? Label { get; set; }
@@ -230,6 +271,14 @@ public class SysEmailAccountForm
     public string? UserName { get; set; }
     public int Status { get; set; }
     public string? Password { get; set; }
+}
+
+public class SysEmailSendRecordForm
+{
+    public string? ToAddress { get; set; }
+    public string? Subject { get; set; }
+    public string? Content { get; set; }
+    public int Status { get; set; }
 }
 
 public class SysFormItemForm
@@ -271,6 +320,19 @@ public class SysPageLayoutForm
     public int Status { get; set; }
 }
 
+public class SysPermissionForm
+{
+    public string? Name { get; set; }
+    public string? Code { get; set; }
+    public long? ParentId { get; set; }
+}
+
+public class SysProvince
+{
+    public long Id { get; set; }
+    public string? Name { get; set; }
+}
+
 public class SysProvinceForm
 {
     public string? Code { get; set; }
@@ -284,6 +346,12 @@ public class SysRoleForm
     public string? Code { get; set; }
     public string? Permission { get; set; }
     public bool? IsEnabled { get; set; }
+}
+
+public class SysSettingForm
+{
+    public string? Key { get; set; }
+    public string? Value { get; set; }
 }
 
 public class SysShippingCompany
@@ -311,6 +379,23 @@ public class SysUserChangePasswordForm
 {
     public string? PasswordNew { get; set; }
     public string? PasswordNewConfirm { get; set; }
+}
+
+public class SysUserDto
+{
+    public long Id { get; set; }
+    public string? UserName { get; set; }
+    public string? NickName { get; set; }
+    public string? PhoneNumber { get; set; }
+    public string? Avatar { get; set; }
+}
+
+public class SysUserForm
+{
+    public string? UserName { get; set; }
+    public string? Password { get; set; }
+    public string? NickName { get; set; }
+    public string? PhoneNumber { get; set; }
 }
 
 public class SysUserSelectListInput
