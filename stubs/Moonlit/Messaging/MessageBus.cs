@@ -1,6 +1,7 @@
 // Stand-in for the Moonlit framework, which no registry serves: an in-memory message bus.
 using System.Collections.Concurrent;
 using System.Reflection;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -12,6 +13,8 @@ namespace Moonlit.Messaging;
 /// </summary>
 public class MessageBus : IMessageBus
 {
+    private static readonly JsonSerializerOptions JsonOptions = new() { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
     private readonly IServiceScopeFactory _scopeFactory;
 
     // topic -> group -> handler
@@ -38,7 +41,7 @@ public class MessageBus : IMessageBus
     public async Task PublishAsync(object message, CancellationToken cancellation = default)
     {
         var topic = TopicOf(message.GetType());
-        Console.WriteLine($"[bus] {topic} {JsonSerializer.Serialize(message, message.GetType())}");
+        Console.WriteLine($"[bus] {topic} {JsonSerializer.Serialize(message, message.GetType(), JsonOptions)}");
         if (!_groups.TryGetValue(topic, out var groups))
         {
             return;
