@@ -28,7 +28,7 @@ public class MessageBus : IMessageBus
     /// <summary>
     /// A message type's topic: its [Topic] name, else its type name.
     /// </summary>
-    public static string TopicOf(Type messageType) =>
+    private static string TopicOf(Type messageType) =>
         messageType.GetCustomAttribute<TopicAttribute>()?.Name ?? messageType.Name;
 
     public void Subscribe<TMessage, TConsumer>(string suffix) where TConsumer : IMessageConsumer<TMessage>
@@ -47,7 +47,7 @@ public class MessageBus : IMessageBus
             return;
         }
 
-        foreach (var handle in groups.Values.ToList())
+        foreach (var handle in groups.Values)
         {
             using var scope = _scopeFactory.CreateScope();
             await handle(scope.ServiceProvider, message, cancellation);
