@@ -30,7 +30,7 @@ services.AddMemoryCache();
 services.AddMoonlit(module);
 foreach (var client in clients)
 {
-    var baseUrl = config[new Uri(client.Attribute!.BaseUrl).Host] ?? client.Attribute.BaseUrl;
+    var baseUrl = config[new Uri(client.Attribute!.BaseUrl).Host]!;
     services.AddRefitClient(client.Type).ConfigureHttpClient(c => c.BaseAddress = new Uri(baseUrl));
 }
 var sp = services.BuildServiceProvider();
