@@ -19,8 +19,8 @@ app.MapMethods("/{**path}", new[] { "GET", "POST" }, async (HttpContext context)
         return Results.Ok();
     }
 
-    // An array asked for by id gives the element with that id.
-    if (value is JsonArray array && request.Query.TryGetValue("id", out var id))
+    // An array of objects asked for by id gives the element with that id; any other array stands as it is.
+    if (value is JsonArray array && array.FirstOrDefault() is JsonObject && request.Query.TryGetValue("id", out var id))
     {
         value = array.FirstOrDefault(x => x?["id"]?.ToString() == id.ToString());
         if (value == null)
