@@ -14,13 +14,14 @@ var module = typeof(SysAppExtnesions).Assembly;
 var clients = module.GetTypes()
     .Select(t => (Type: t, Attribute: t.GetCustomAttribute<RefitClientAttribute>()))
     .Where(c => c.Type.IsInterface && c.Attribute != null)
+    .Select(c => (c.Type, Url: new Uri(c.Attribute!.BaseUrl)))
     .ToList();
 
 // Settings: the app name, and for each host named in a [RefitClient] URL, that host's URL.
 var defaults = new Dictionary<string, string?> { ["sysato:name"] = "example" };
-foreach (var url in clients.Select(c => new Uri(c.Attribute!.BaseUrl)))
+foreach (var client in clients)
 {
-    defaults[url.Host] = url.ToString();
+    defaults[client.Url.Host] = client.Url.ToString();
 }
 var config = new ConfigurationBuilder().AddInMemoryCollection(defaults).AddCommandLine(args).Build();
 
@@ -30,7 +31,7 @@ services.AddMemoryCache();
 services.AddMoonlit(module);
 foreach (var client in clients)
 {
-    var baseUrl = config[new Uri(client.Attribute!.BaseUrl).Host]!;
+    var baseUrl = config[client.Url.Host]!;
     services.AddRefitClient(client.Type).ConfigureHttpClient(c => c.BaseAddress = new Uri(baseUrl));
 }
 var sp = services.BuildServiceProvider();
