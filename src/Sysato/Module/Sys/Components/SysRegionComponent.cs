@@ -32,7 +32,7 @@ public class SysRegionComponent : IScopedDependency
     /// </summary>
     public string GetProvinceCityAreaText(long? areaId)
     {
-        EnsureCache();
+        EnsureCache().GetAwaiter().GetResult();
 
         var area = _areaList!.FirstOrDefault(x => x.Id == areaId);
 
