@@ -13,7 +13,7 @@ using System.Threading.Tasks;
 /// </summary>
 public class SysDictComponent : IScopedDependency
 {
-    private readonly ISysDictClient _sysSettingClient;
+    private readonly ISysDictClient _sysDictClient;
     private readonly ISysDictItemClient _sysDictItemClient;
     private readonly IMemoryCache _memoryCache;
 
@@ -22,9 +22,9 @@ public class SysDictComponent : IScopedDependency
     /// </summary>
     private const string CacheKey = "global:dictitem";
 
-    public SysDictComponent(ISysDictClient sysSettingClient, ISysDictItemClient sysDictItemClient, IMemoryCache memoryCache)
+    public SysDictComponent(ISysDictClient sysDictClient, ISysDictItemClient sysDictItemClient, IMemoryCache memoryCache)
     {
-        _sysSettingClient = sysSettingClient;
+        _sysDictClient = sysDictClient;
         _sysDictItemClient = sysDictItemClient;
         _memoryCache = memoryCache;
     }
@@ -35,7 +35,7 @@ public class SysDictComponent : IScopedDependency
     /// </summary>
     public async Task<string?> GetLabel(string dictCode, string value)
     {
-        var settings = await _memoryCache.GetOrCreateAsync(CacheKey, async s =>
+        var list = await _memoryCache.GetOrCreateAsync(CacheKey, async s =>
         {
             // Expires one minute after it is created, whatever the reads in between.
             s.AbsoluteExpiration = DateTimeOffset.Now.AddMinutes(1);
@@ -43,7 +43,7 @@ public class SysDictComponent : IScopedDependency
             return await _sysDictItemClient.GetALl();
         });
 
-        return settings
+        return list
             .Where(x => x.GroupName == dictCode && x.Value == value)
             .FirstOrDefault()
             ?.Label;
@@ -54,14 +54,14 @@ public class SysDictComponent : IScopedDependency
     /// </summary>
     public async Task<string?> GetImage(string dictCode, string value)
     {
-        var settings = await _memoryCache.GetOrCreateAsync(CacheKey, async s =>
+        var list = await _memoryCache.GetOrCreateAsync(CacheKey, async s =>
         {
             s.AbsoluteExpiration = DateTimeOffset.Now.AddMinutes(1);
 
             return await _sysDictItemClient.GetALl();
         });
 
-        return settings
+        return list
             .Where(x => x.GroupName == dictCode && x.Value == value)
             .FirstOrDefault()
             ?.Image;

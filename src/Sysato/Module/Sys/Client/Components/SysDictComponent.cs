@@ -9,18 +9,18 @@ namespace Sysato.Module.Sys.Client.Components;
 /// </summary>
 public class SysDictComponent : IScopedDependency
 {
-    private readonly ISysDictClient _sysSettingClient;
+    private readonly ISysDictClient _sysDictClient;
     private readonly ISysDictItemClient _sysDictItemClient;
     private readonly IMemoryCache _memoryCache;
     private const string CacheKey = "global:dictitem";
 
     public SysDictComponent(
-        ISysDictClient sysSettingClient,
+        ISysDictClient sysDictClient,
         ISysDictItemClient sysDictItemClient,
         IMemoryCache memoryCache
     )
     {
-        _sysSettingClient = sysSettingClient;
+        _sysDictClient = sysDictClient;
         _sysDictItemClient = sysDictItemClient;
         _memoryCache = memoryCache;
     }
