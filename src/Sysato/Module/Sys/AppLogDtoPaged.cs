@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// </summary>
 public class AppLogDtoPaged
 {
-    public System.Collections.Generic.Dictionary<string, object?>? Exts { get; set; }
+    public Dictionary<string, object?>? Exts { get; set; }
 
     /// <summary>
     /// Echoes the page that was asked for, so it can be checked against TotalCount.
@@ -19,7 +19,7 @@ public class AppLogDtoPaged
     /// <summary>
     /// Nullable, so read it as possibly empty even when TotalCount is above zero.
     /// </summary>
-    public System.Collections.Generic.List<AppLogDto>? Items { get; set; }
+    public List<AppLogDto>? Items { get; set; }
 
     public string? RequestId { get; set; }
 

@@ -8,5 +8,5 @@ using System.Collections.Generic;
 public class GraphqlSchema
 {
     public string Name { get; set; }
-    public System.Collections.Generic.List<string> Fields { get; set; }
+    public List<string> Fields { get; set; }
 }

@@ -7,5 +7,5 @@ using System.Collections.Generic;
 /// </summary>
 public class Int64IdsInput
 {
-    public System.Collections.Generic.List<long> Ids { get; set; }
+    public List<long> Ids { get; set; }
 }

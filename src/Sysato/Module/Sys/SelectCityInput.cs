@@ -11,7 +11,7 @@ public class SelectCityInput
     /// <summary>
     /// 状态：0，禁用 1，启用
     /// </summary>
-    public System.Collections.Generic.List<int>? Status { get; set; }
+    public List<int>? Status { get; set; }
     public string Name { get; set; }
     public long? ProvinceId { get; set; }
 }

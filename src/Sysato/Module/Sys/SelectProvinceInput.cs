@@ -7,6 +7,6 @@ using System.Collections.Generic;
 /// </summary>
 public class SelectProvinceInput
 {
-    public System.Collections.Generic.List<int>? Status { get; set; }
+    public List<int>? Status { get; set; }
     public string Name { get; set; }
 }

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// </summary>
 public class SelectShippingCompanyInput
 {
-    public System.Collections.Generic.List<long>? Id { get; set; }
+    public List<long>? Id { get; set; }
 
     public bool? IsOnlyEnabled { get; set; }
 

@@ -11,5 +11,5 @@ public class TreeDataOptionDto
     public string Label { get; set; }
     public object Value { get; set; }
     public string StringValue { get; set; }
-    public System.Collections.Generic.List<TreeDataOptionDto> Children { get; set; }
+    public List<TreeDataOptionDto> Children { get; set; }
 }

@@ -17,9 +17,9 @@ public class SysRegionComponent : IScopedDependency
     /// Null means not loaded yet. Once a list is loaded it is never reloaded in this instance, even
     /// if it came back empty.
     /// </summary>
-    private System.Collections.Generic.List<SysProvince>? _provinceList;
-    private System.Collections.Generic.List<SysCity>? _cityList;
-    private System.Collections.Generic.List<SysArea>? _areaList;
+    private List<SysProvince>? _provinceList;
+    private List<SysCity>? _cityList;
+    private List<SysArea>? _areaList;
 
     public SysRegionComponent(ISysRegionClient regionClient)
     {

@@ -12,7 +12,7 @@ namespace Sysato.Module.Sys.Client.Components
     {
 
         private readonly ISysSettingClient _sysSettingClient;
-        private readonly Microsoft.Extensions.Caching.Memory.IMemoryCache _memoryCache;
+        private readonly IMemoryCache _memoryCache;
 
         private const string CacheKey = "global:syssetting";
 
